@@ -4,6 +4,7 @@ namespace Brasafen.Link.DataObjects.Shared.MobileServiceAPI.Models.New
 {
     /// <summary>
     /// Shared shape of expense and choice point form sections.
+    /// Named group of Question items. The setter lets implementers replace the whole list.
     /// </summary>
     public interface IRequestSubsection
     {
