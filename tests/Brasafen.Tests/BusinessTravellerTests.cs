@@ -1,5 +1,6 @@
 using Brasafen.Link.DataObjects.Shared.BusinessTravellerModels;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -48,9 +49,10 @@ namespace Brasafen.Tests
         [Fact]
         public void FromJsonGivesEmptyListsForNullOrEmptyArraysAndLeavesBtTripUnset()
         {
-            var config = BusinessTravellerConfig.FromJson(Config.Replace(
-                "'cities': [ { 'Iso3Code': 'USA', 'StateCode': 'TX', 'CityCode': 'AUS', 'DisplayValue': 'Austin' } ]",
-                "'cities': null").Replace("'tripMandatoryItems': [ { 'MandatoryItemName': 'City' } ]", "'tripMandatoryItems': []"));
+            var json = JObject.Parse(Config);
+            json["cities"] = JValue.CreateNull();
+            json["tripMandatoryItems"] = new JArray();
+            var config = BusinessTravellerConfig.FromJson(json.ToString());
 
             Assert.Empty(config.Cities);
             Assert.Empty(config.TripMandatoryItems);
