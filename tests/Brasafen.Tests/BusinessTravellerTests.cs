@@ -95,6 +95,8 @@ namespace Brasafen.Tests
             Assert.Equal("P1", trip.ProjectTypes.Single().ProjectTypeCode);
             Assert.Equal(("Q1", "Y", "Yes"), (trip.TripAnswers[0].QuestionCode, trip.TripAnswers[0].AnswerCode, trip.TripAnswers[0].DisplayValue));
             Assert.Equal((3, "red"), (trip.Assessments[0].TripId, trip.Assessments[0].FlagColour));
+            var log = Json.Read<CountryLog>("{ 'Iso3Code': 'USA', 'Logs': [ { 'DayTypeCode': 'WORK', 'StateCode': 'TX' } ] }").Logs.Single();
+            Assert.Equal(("WORK", "TX"), (log.DayTypeCode, log.StateCode));
 
             var payload = Json.Write(new PostTripsPayload
             {

@@ -18,6 +18,6 @@ namespace Brasafen.Link.DataObjects.Shared.BusinessTravellerModels
         [JsonProperty("Timestamp")]
         public string Timestamp { get; set; }
         [JsonProperty("StateCode")]
-        public bool StateCode { get; set; }
+        public string StateCode { get; set; }
     }
 }
