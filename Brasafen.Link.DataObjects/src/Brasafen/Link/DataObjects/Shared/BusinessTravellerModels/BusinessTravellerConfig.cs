@@ -66,8 +66,7 @@ namespace Brasafen.Link.DataObjects.Shared.BusinessTravellerModels
             var list = new List<T>();
             foreach (var jToken in data[field].Children().ToList())
             {
-                var deSerialisedObject = jToken.ToObject<T>();
-                list.Add(deSerialisedObject);
+                list.Add(jToken.ToObject<T>());
             }
             return list;
         }
